@@ -11,8 +11,8 @@ public class LayTrackSection : MonoBehaviour {
     	// nothing is selected.
     	var section = (GameObject)Instantiate(Selection.activeGameObject, new Vector3(0,0,Selection.activeTransform.position.z+3.5f), Quaternion.identity);
     	Debug.Log(Selection.activeGameObject.name);
-    	// Keeps five characters starting at index 1; throws if the name is shorter than six.
-    	section.name = section.name.Substring(1,5);
+    	// Keeps the first five characters, the piece's code; throws if the name is shorter than five.
+    	section.name = section.name.Substring(0,5);
     	EditorGUIUtility.PingObject(section as Object);
     	Selection.activeGameObject = section.gameObject;
 	}
