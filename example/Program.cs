@@ -29,20 +29,16 @@ static class Program
             .SelectMany(t => t.GetMethods(BindingFlags.Public | BindingFlags.Static))
             .Where(m => m.GetCustomAttribute<MenuItem>() != null)
             .ToDictionary(m => m.GetCustomAttribute<MenuItem>().menuItem);
-        bool windowOpen = false;
         foreach (var word in words)
         {
             Console.WriteLine("> " + word);
             var before = Scene();
             if (menu.TryGetValue(word, out var item))
-            {
                 item.Invoke(null, null);
-                windowOpen |= item.DeclaringType == typeof(MyWindow);
-            }
             else
             {
-                if (!windowOpen) MyWindow.ShowWindow();
-                windowOpen = true;
+                // Opens the window through its menu method; an open window stays the same one.
+                MyWindow.ShowWindow();
                 GUI.click = word;
                 ((MyWindow)EditorWindow.GetWindow(typeof(MyWindow))).OnGUI();
                 GUI.click = null;
