@@ -37,8 +37,7 @@ public class EditorToolTests : SceneTest, IDisposable
     }
 
     static GameObject[] Copies() =>
-        UnityEngine.Object.FindObjectsOfType(typeof(GameObject)).Cast<GameObject>()
-            .Where(g => !g.name.EndsWith("_Master") && g != Selection.activeGameObject).ToArray();
+        Scene().Where(g => !g.name.EndsWith("_Master") && g != Selection.activeGameObject).ToArray();
 
     [Fact]
     public void AddC8205LaysAStraightLine()

@@ -14,7 +14,7 @@ public abstract class SceneTest
 {
     protected SceneTest()
     {
-        foreach (GameObject old in UnityEngine.Object.FindObjectsOfType(typeof(GameObject)))
+        foreach (var old in Scene())
             old.SetActiveRecursively(false);
         Selection.activeGameObject = null;
         Time.deltaTime = 0.02f;
@@ -32,8 +32,10 @@ public abstract class SceneTest
         return obj;
     }
 
-    protected static GameObject[] Named(string name) =>
-        UnityEngine.Object.FindObjectsOfType(typeof(GameObject)).Cast<GameObject>().Where(g => g.name == name).ToArray();
+    protected static GameObject[] Scene() =>
+        UnityEngine.Object.FindObjectsOfType(typeof(GameObject)).Cast<GameObject>().ToArray();
+
+    protected static GameObject[] Named(string name) => Scene().Where(g => g.name == name).ToArray();
 
     protected static string Output(Action action)
     {
