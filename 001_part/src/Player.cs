@@ -169,7 +169,7 @@ public class Player : MonoBehaviour
 		
 		// Forces only act on a non-kinematic body. VelocityChange ignores mass.
 		rigidbody.isKinematic = false;
-		rigidbody.AddForceAtPosition(Vector3.up * realSpeed, Vector3.right - Vector3.up, ForceMode.VelocityChange);
+		rigidbody.AddForceAtPosition(Vector3.up * realSpeed, tr.position + Vector3.right - Vector3.up, ForceMode.VelocityChange);
 		rigidbody.AddRelativeForce(Vector3.forward * realSpeed, ForceMode.VelocityChange);
 		speed = breakResetSpeed;
 		realSpeed = speed;

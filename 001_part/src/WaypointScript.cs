@@ -9,7 +9,7 @@ public class WaypointScript : MonoBehaviour
     //grab transform data of all child objects of this object
     public void Reset() 
     {
-    	UnityScript.Lang.Array temp = new UnityScript.Lang.Array(new object[] { GetComponentsInChildren(typeof(Transform)) });
+    	UnityScript.Lang.Array temp = new UnityScript.Lang.Array(GetComponentsInChildren(typeof(Transform)));
         // The first entry is this object's own transform. Removing it leaves only the child
         // markers.
         temp.RemoveAt(0);	//remove own transform
