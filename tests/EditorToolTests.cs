@@ -163,7 +163,7 @@ public class EditorToolTests : SceneTest, IDisposable
     }
 
     [Theory]
-    [InlineData("C7018", 1)] [InlineData("C8202R", 1)] [InlineData("C8202L", 2)]
+    [InlineData("C7018", 1)] [InlineData("C8202R", 2)] [InlineData("C8202L", 2)]
     [InlineData("C8206L", 2)] [InlineData("C8204R", 2)] [InlineData("C8235L", 2)]
     public void EachPieceKindGetsItsWaypoints(string code, int count)
     {

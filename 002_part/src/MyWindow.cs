@@ -661,7 +661,7 @@ public class MyWindow : EditorWindow {
                 WP_Clone.name = "WP" + WPNumber;
                 WPNumber += 1;
             }
-            // Short curves: the right-hand one gets one waypoint, the left-hand one gets two.
+            // Short curves get two waypoints, like the longer ones.
             if(Selection.activeGameObject.name == "C8202R" || Selection.activeGameObject.name == "C8202L") {
             GameObject WP = GameObject.Find("WP_Master");
             var WP_Clone = Instantiate(WP, new Vector3(Selection.activeTransform.position.x, Selection.activeTransform.position.y, Selection.activeTransform.position.z), Selection.activeTransform.rotation);
@@ -675,17 +675,20 @@ public class MyWindow : EditorWindow {
                 }
                 WP_Clone.name = "WP" + WPNumber;
                 WPNumber += 1;
-                // The second waypoint is only placed for C8202L.
-                if(Selection.activeGameObject.name != "C8202R") {
-                    var WP2_Clone = Instantiate(WP, new Vector3(Selection.activeTransform.position.x, Selection.activeTransform.position.y, Selection.activeTransform.position.z), Selection.activeTransform.rotation);
+                var WP2_Clone = Instantiate(WP, new Vector3(Selection.activeTransform.position.x, Selection.activeTransform.position.y, Selection.activeTransform.position.z), Selection.activeTransform.rotation);
+                if(Selection.activeGameObject.name == "C8202R") {
+                    WP2_Clone.transform.rotation = Quaternion.Euler(0, Selection.activeTransform.transform.rotation.eulerAngles.y + 22.5f, 0);
+                    WP2_Clone.transform.Translate(Vector3.left * 0.875f);
+                }
+                else {
                     // Only the Y angle is copied, so any X or Z tilt of the selected piece is
                     // dropped; turning by half of the 45 degree curve puts this waypoint halfway
                     // around it.
                     WP2_Clone.transform.rotation = Quaternion.Euler(0, Selection.activeTransform.transform.rotation.eulerAngles.y - 22.5f, 0);
                     WP2_Clone.transform.Translate(Vector3.right * 1.625f);
-                    WP2_Clone.name = "WP" + WPNumber;
-                    WPNumber += 1;
                 }
+                WP2_Clone.name = "WP" + WPNumber;
+                WPNumber += 1;
             }
             // Waypoint shifts for this curve: 2.75 - 0.375 = 2.375 and 2.75 + 0.375 = 3.125.
             if(Selection.activeGameObject.name == "C8206R" || Selection.activeGameObject.name == "C8206L") {
